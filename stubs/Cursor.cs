@@ -35,7 +35,7 @@ namespace GeneXus.Data.NTier.ADO
       public string getVarchar(int column) => reader.GetString(column - 1);
 
       public void SetParameter(int position, string value) =>
-         command.Parameters.AddWithValue((string)((Object[])def.Parameters[position - 1])[0], (object)value ?? DBNull.Value);
+         command.Parameters.AddWithValue((string)((Object[])def.Parameters[position - 1])[0], value);
 
       // The host's part: runs cursor n of helper with parms on conn; a read hands each row to
       // getResults with buf, then its field count to row.
