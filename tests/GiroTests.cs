@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GeneXus.Data.NTier;
-using GeneXus.Programs;
 using Microsoft.Data.Sqlite;
 using Xunit;
 
@@ -79,8 +77,9 @@ public class GiroTests
    [Fact]
    public void DefaultAndSofStoresOfferNoCursors()
    {
-      IDataStoreHelper[] helpers = { new giro__default(), new giro__sof(), new giro__sc3() };
-      Assert.Equal(new[] { "Default", "SOF", "SC3" }, System.Array.ConvertAll(helpers, h => h.getDataStoreName()));
-      Assert.Equal(new[] { 0, 0, 10 }, System.Array.ConvertAll(helpers, h => h.getCursors().Length));
+      var output = new System.IO.StringWriter();
+      System.Console.SetOut(output);
+      Assert.Equal(0, Program.Main(new string[0]));
+      Assert.Equal(new[] { "Default 0", "SOF 0", "SC3 10", "" }, output.ToString().Split(System.Environment.NewLine));
    }
 }
